@@ -13,6 +13,10 @@ namespace sFacebook
         [STAThread]
         static void Main(string[] args)
         {
+            Application.EnableVisualStyles();
+            // Both calls must come before any window, message boxes included, is created.
+            Application.SetCompatibleTextRenderingDefault(false);
+
             if (args.Length > 0)
             {
                 //checks and adds the files seleciton to a colleciton   
@@ -28,16 +32,11 @@ namespace sFacebook
                     }
                     else
                     {
-                        // One box per rejected file; it appears before visual styles are enabled,
-                        // so it uses the classic look.
+                        // One box per rejected file.
                         MessageBox.Show("This file type is not compadible with sFacebook");
                     }
                 }
             }
-
-            Application.EnableVisualStyles();
-            // Both calls must come before any form is created.
-            Application.SetCompatibleTextRenderingDefault(false);
 
             // if there is no photos collected when apllication is laucnhed then it will open up the application first
             if (Properties.Settings.Default.PhotoLoc.Count == 0)
